@@ -1,0 +1,7 @@
+namespace EyeCare.Common.Models
+{
+    public enum NotificationRepeatTime
+    {
+        EVERY_HOUR
+    }
+}

@@ -1,0 +1,7 @@
+namespace EyeCare.Data.Repositories
+{
+    public interface IBaseRepository
+    {
+        Task SaveChanges();
+    }
+}
