@@ -13,7 +13,6 @@ internal static class Program
     private static void Main(string[] args)
     {
         Lang.Init(args.Length > 0 ? args[0] : Lang.Detect());
-        Application.EnableVisualStyles();
 
         var form = new Form { Width = 480, Height = 300 };
         var languages = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, DisplayMember = "Name", Dock = DockStyle.Top };
