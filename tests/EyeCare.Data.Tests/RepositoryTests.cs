@@ -77,6 +77,8 @@ namespace EyeCare.Data.Tests
                 await repository.Insert(new StatisticModel { Date = new DateTime(2026, 3, 2, 8, 0, 0), TimeSpent = TimeSpan.FromMinutes(1), SessionCount = 1 });
                 await repository.Insert(new StatisticModel { Date = new DateTime(2026, 3, 1, 9, 0, 0), TimeSpent = TimeSpan.FromMinutes(10), SessionCount = 1 });
                 await repository.Insert(new StatisticModel { Date = new DateTime(2026, 3, 1, 18, 30, 0), TimeSpent = TimeSpan.FromMinutes(5), SessionCount = 1 });
+                await repository.Insert(new StatisticModel { Date = new DateTime(2026, 3, 3, 9, 0, 0), TimeSpent = TimeSpan.FromMilliseconds(1100), SessionCount = 1 });
+                await repository.Insert(new StatisticModel { Date = new DateTime(2026, 3, 3, 10, 0, 0), TimeSpent = TimeSpan.FromMilliseconds(8700), SessionCount = 1 });
             }
 
             using var reread = NewContext();
@@ -94,7 +96,8 @@ namespace EyeCare.Data.Tests
                     Assert.Equal(new DateTime(2026, 3, 2), day.Date);
                     Assert.Equal(TimeSpan.FromMinutes(1), day.TimeSpent);
                     Assert.Equal(1, day.SessionCount);
-                });
+                },
+                day => Assert.Equal(TimeSpan.FromMilliseconds(9800), day.TimeSpent));
         }
     }
 }

@@ -23,7 +23,7 @@ namespace EyeCare.Data.Repositories
                 .Select(g => new StatisticModel
                 {
                     Date = g.Key,
-                    TimeSpent = TimeSpan.FromSeconds(g.Sum(x => x.TimeSpent.TotalSeconds)),
+                    TimeSpent = TimeSpan.FromTicks(g.Sum(x => x.TimeSpent.Ticks)),
                     SessionCount = g.Count()
                 })
                 .OrderBy(x => x.Date)
