@@ -18,7 +18,7 @@ namespace EyeCare.Data.Repositories
             // All rows are loaded before grouping, so the per-day totals run in memory. Grouping
             // by Date.Date merges sessions from one calendar day, e.g. 10 min and 5 min give 15
             // min with SessionCount 2.
-            var groupedData = (await _dbContext.Statistics.ToListAsync())
+            return (await _dbContext.Statistics.ToListAsync())
                 .GroupBy(x => x.Date.Date)
                 .Select(g => new StatisticModel
                 {
@@ -28,8 +28,6 @@ namespace EyeCare.Data.Repositories
                 })
                 .OrderBy(x => x.Date)
                 .ToList();
-
-            return groupedData;
         }
 
         /// <summary>
